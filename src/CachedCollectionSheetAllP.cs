@@ -68,8 +68,7 @@ namespace WindowsFormsApplication1.Report
         {
             // Returning null means no custom key is built, so the report viewer's standard caching
             // applies.
-            string key = null;
-            return key;
+            return null;
         }
     }
 }
